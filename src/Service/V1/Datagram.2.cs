@@ -630,6 +630,1161 @@ namespace Google.Draroro.Service.V1 {
         requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.OpenDetailsPageRequest;
       }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RemoveAccountRequest RemoveAccountRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.RemoveAccountRequest ? (RemoveAccountRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.RemoveAccountRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UserStateUpdate UserStateUpdate {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UserStateUpdate ? (UserStateUpdate) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UserStateUpdate;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ExitGameRequest ExitGameRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ExitGameRequest ? (ExitGameRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ExitGameRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RefreshAccessTokenRequest RefreshAccessTokenRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.RefreshAccessTokenRequest ? (RefreshAccessTokenRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.RefreshAccessTokenRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UninstallGameRequest UninstallGameRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UninstallGameRequest ? (UninstallGameRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UninstallGameRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public FstLoginRequest FstLoginRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.FstLoginRequest ? (FstLoginRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.FstLoginRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PlayClientServiceState PcsState {
+      get { return requestBodyCase_ == RequestBodyOneofCase.PcsState ? (PlayClientServiceState) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.PcsState;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Draroro.Shared.V1.UserSettingsState UserSettingsState {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UserSettingsState ? (global::Google.Draroro.Shared.V1.UserSettingsState) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UserSettingsState;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Draroro.Shared.V1.ChangeUserSettingsRequest ChangeUserSettingsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ChangeUserSettingsRequest ? (global::Google.Draroro.Shared.V1.ChangeUserSettingsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ChangeUserSettingsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CompleteOnboardingRequest CompleteOnboardingRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.CompleteOnboardingRequest ? (CompleteOnboardingRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.CompleteOnboardingRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UserExitGameRequest UserExitGameRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UserExitGameRequest ? (UserExitGameRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UserExitGameRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UserExitGameFromVmRequest UserExitGameFromVmRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UserExitGameFromVmRequest ? (UserExitGameFromVmRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UserExitGameFromVmRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RestartClientRequest RestartClientRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.RestartClientRequest ? (RestartClientRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.RestartClientRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public KiwiVmState KiwiVmState {
+      get { return requestBodyCase_ == RequestBodyOneofCase.KiwiVmState ? (KiwiVmState) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.KiwiVmState;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ShutdownRequest ShutdownRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ShutdownRequest ? (ShutdownRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ShutdownRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ClientNavigateRequest ClientNavigateRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ClientNavigateRequest ? (ClientNavigateRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ClientNavigateRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GuestLogEventsRequest GuestLogEventsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.GuestLogEventsRequest ? (GuestLogEventsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.GuestLogEventsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ShowWindowRequest ShowWindowRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ShowWindowRequest ? (ShowWindowRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ShowWindowRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetWindowModeRequest SetWindowModeRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetWindowModeRequest ? (SetWindowModeRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetWindowModeRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CancelInstallRequest CancelInstallRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.CancelInstallRequest ? (CancelInstallRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.CancelInstallRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HideWindowRequest HideWindowRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.HideWindowRequest ? (HideWindowRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.HideWindowRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetVmMemorySizeRequest SetVmMemorySizeRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetVmMemorySizeRequest ? (SetVmMemorySizeRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetVmMemorySizeRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SecurityTrigger SecurityTrigger {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SecurityTrigger ? (SecurityTrigger) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SecurityTrigger;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SecurityChallenge SecurityChallenge {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SecurityChallenge ? (SecurityChallenge) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SecurityChallenge;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SecuritySignal SecuritySignal {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SecuritySignal ? (SecuritySignal) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SecuritySignal;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GuestEventsState GuestEventsState {
+      get { return requestBodyCase_ == RequestBodyOneofCase.GuestEventsState ? (GuestEventsState) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.GuestEventsState;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public DesktopClientState DesktopClientState {
+      get { return requestBodyCase_ == RequestBodyOneofCase.DesktopClientState ? (DesktopClientState) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.DesktopClientState;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public LaunchFeedbackRequest LaunchFeedbackRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.LaunchFeedbackRequest ? (LaunchFeedbackRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.LaunchFeedbackRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetGuestModeRequest SetGuestModeRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetGuestModeRequest ? (SetGuestModeRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetGuestModeRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PcsSystemHealthRequest PcsSystemHealthRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.PcsSystemHealthRequest ? (PcsSystemHealthRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.PcsSystemHealthRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PcsSystemHealthReport PcsSystemHealthReport {
+      get { return requestBodyCase_ == RequestBodyOneofCase.PcsSystemHealthReport ? (PcsSystemHealthReport) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.PcsSystemHealthReport;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public LaunchAdvancedSettingsRequest LaunchAdvancedSettingsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.LaunchAdvancedSettingsRequest ? (LaunchAdvancedSettingsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.LaunchAdvancedSettingsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public OpenPostGameSurveyRequest OpenPostGameSurveyRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.OpenPostGameSurveyRequest ? (OpenPostGameSurveyRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.OpenPostGameSurveyRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GuestNavigateRequest GuestNavigateRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.GuestNavigateRequest ? (GuestNavigateRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.GuestNavigateRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateSystemTimeRequest UpdateSystemTimeRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UpdateSystemTimeRequest ? (UpdateSystemTimeRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UpdateSystemTimeRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateGameRequest UpdateGameRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UpdateGameRequest ? (UpdateGameRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UpdateGameRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfirmAccountSwitchRequest ConfirmAccountSwitchRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ConfirmAccountSwitchRequest ? (ConfirmAccountSwitchRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ConfirmAccountSwitchRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ResetPurchaseAuthSettingsRequest ResetPurchaseAuthSettingsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ResetPurchaseAuthSettingsRequest ? (ResetPurchaseAuthSettingsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ResetPurchaseAuthSettingsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ResetPurchaseAuthSettingsResult ResetPurchaseAuthSettingsResult {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ResetPurchaseAuthSettingsResult ? (ResetPurchaseAuthSettingsResult) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ResetPurchaseAuthSettingsResult;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ResetAdIdRequest ResetAdIdRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ResetAdIdRequest ? (ResetAdIdRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ResetAdIdRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ResetAdIdResult ResetAdIdResult {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ResetAdIdResult ? (ResetAdIdResult) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ResetAdIdResult;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetAndroidDisplayRequest SetAndroidDisplayRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetAndroidDisplayRequest ? (SetAndroidDisplayRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetAndroidDisplayRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SuspendVmRequest SuspendVmRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SuspendVmRequest ? (SuspendVmRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SuspendVmRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ResumeVmRequest ResumeVmRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ResumeVmRequest ? (ResumeVmRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ResumeVmRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetMouseInputModeRequest SetMouseInputModeRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetMouseInputModeRequest ? (SetMouseInputModeRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetMouseInputModeRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public LaunchOssLicensePageRequest LaunchOssLicensePageRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.LaunchOssLicensePageRequest ? (LaunchOssLicensePageRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.LaunchOssLicensePageRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public WindowSettingsState WindowSettingsState {
+      get { return requestBodyCase_ == RequestBodyOneofCase.WindowSettingsState ? (WindowSettingsState) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.WindowSettingsState;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetAudioStateRequest SetAudioStateRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetAudioStateRequest ? (SetAudioStateRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetAudioStateRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetOverlayStateRequest SetOverlayStateRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetOverlayStateRequest ? (SetOverlayStateRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetOverlayStateRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ForegroundingPermissionRequest ForegroundingPermissionRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ForegroundingPermissionRequest ? (ForegroundingPermissionRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ForegroundingPermissionRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetAuthTokenRequest SetAuthTokenRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetAuthTokenRequest ? (SetAuthTokenRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetAuthTokenRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ForegroundingPermissionResult ForegroundingPermissionResult {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ForegroundingPermissionResult ? (ForegroundingPermissionResult) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ForegroundingPermissionResult;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SessionInvariantsRequest SessionInvariantsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SessionInvariantsRequest ? (SessionInvariantsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SessionInvariantsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CrashReportRequest CrashReportRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.CrashReportRequest ? (CrashReportRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.CrashReportRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ConfigureHypervisorRequest ConfigureHypervisorRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ConfigureHypervisorRequest ? (ConfigureHypervisorRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ConfigureHypervisorRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public KiwiVmSystemHealthRequest KiwiVmSystemHealthRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.KiwiVmSystemHealthRequest ? (KiwiVmSystemHealthRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.KiwiVmSystemHealthRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public KiwiVmSystemHealthReport KiwiVmSystemHealthReport {
+      get { return requestBodyCase_ == RequestBodyOneofCase.KiwiVmSystemHealthReport ? (KiwiVmSystemHealthReport) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.KiwiVmSystemHealthReport;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GpuMemoryCheckResult GpuMemoryCheckResult {
+      get { return requestBodyCase_ == RequestBodyOneofCase.GpuMemoryCheckResult ? (GpuMemoryCheckResult) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.GpuMemoryCheckResult;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CollectMiniBugReportRequest CollectMiniBugReportRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.CollectMiniBugReportRequest ? (CollectMiniBugReportRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.CollectMiniBugReportRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CancelMiniBugReportCollectionRequest CancelMiniBugReportCollectionRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.CancelMiniBugReportCollectionRequest ? (CancelMiniBugReportCollectionRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.CancelMiniBugReportCollectionRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public MiniBugReportResult MiniBugReportResult {
+      get { return requestBodyCase_ == RequestBodyOneofCase.MiniBugReportResult ? (MiniBugReportResult) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.MiniBugReportResult;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ChangeVolumeControlRequest ChangeVolumeControlRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ChangeVolumeControlRequest ? (ChangeVolumeControlRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ChangeVolumeControlRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ChangeAndroidResolutionRequest ChangeAndroidResolutionRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ChangeAndroidResolutionRequest ? (ChangeAndroidResolutionRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ChangeAndroidResolutionRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ShowAboutBoxRequest ShowAboutBoxRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ShowAboutBoxRequest ? (ShowAboutBoxRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ShowAboutBoxRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public KiwiVmProcessState KiwiVmProcessState {
+      get { return requestBodyCase_ == RequestBodyOneofCase.KiwiVmProcessState ? (KiwiVmProcessState) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.KiwiVmProcessState;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public LaunchSettingsRequest LaunchSettingsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.LaunchSettingsRequest ? (LaunchSettingsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.LaunchSettingsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetTombstoneProtoStateRequest SetTombstoneProtoStateRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetTombstoneProtoStateRequest ? (SetTombstoneProtoStateRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetTombstoneProtoStateRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public InAppPurchaseHintRequest InAppPurchaseHintRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.InAppPurchaseHintRequest ? (InAppPurchaseHintRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.InAppPurchaseHintRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CompactGuestProcessesMemoryRequest CompactGuestProcessesMemoryRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.CompactGuestProcessesMemoryRequest ? (CompactGuestProcessesMemoryRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.CompactGuestProcessesMemoryRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public StartTraceRequest StartTraceRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.StartTraceRequest ? (StartTraceRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.StartTraceRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public StopTraceRequest StopTraceRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.StopTraceRequest ? (StopTraceRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.StopTraceRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CreateShortcutsRequest CreateShortcutsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.CreateShortcutsRequest ? (CreateShortcutsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.CreateShortcutsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SleepVmRequest SleepVmRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SleepVmRequest ? (SleepVmRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SleepVmRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SnapshotVmRequest SnapshotVmRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SnapshotVmRequest ? (SnapshotVmRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SnapshotVmRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public KillVmRequest KillVmRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.KillVmRequest ? (KillVmRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.KillVmRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SnapshotVmResponse SnapshotVmResponse {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SnapshotVmResponse ? (SnapshotVmResponse) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SnapshotVmResponse;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SleepVmResponse SleepVmResponse {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SleepVmResponse ? (SleepVmResponse) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SleepVmResponse;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PlayProtectScanRequest PlayProtectScanRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.PlayProtectScanRequest ? (PlayProtectScanRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.PlayProtectScanRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PlayProtectScanResult PlayProtectScanResult {
+      get { return requestBodyCase_ == RequestBodyOneofCase.PlayProtectScanResult ? (PlayProtectScanResult) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.PlayProtectScanResult;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AllowForegroundWindowRequest AllowForegroundWindowRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.AllowForegroundWindowRequest ? (AllowForegroundWindowRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.AllowForegroundWindowRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AndroidNotificationRequest AndroidNotificationRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.AndroidNotificationRequest ? (AndroidNotificationRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.AndroidNotificationRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AddGuestDisplayRequest AddGuestDisplayRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.AddGuestDisplayRequest ? (AddGuestDisplayRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.AddGuestDisplayRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AddGuestDisplayResponse AddGuestDisplayResponse {
+      get { return requestBodyCase_ == RequestBodyOneofCase.AddGuestDisplayResponse ? (AddGuestDisplayResponse) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.AddGuestDisplayResponse;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SetContinuationDeepLinkRequest SetContinuationDeepLinkRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SetContinuationDeepLinkRequest ? (SetContinuationDeepLinkRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SetContinuationDeepLinkRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AndroidNotificationAction AndroidNotificationAction {
+      get { return requestBodyCase_ == RequestBodyOneofCase.AndroidNotificationAction ? (AndroidNotificationAction) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.AndroidNotificationAction;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SyncSessionInvariantsRequest SyncSessionInvariantsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SyncSessionInvariantsRequest ? (SyncSessionInvariantsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SyncSessionInvariantsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AndroidUserState UserState {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UserState ? (AndroidUserState) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UserState;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CreateAndroidUserRequest CreateAndroidUserRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.CreateAndroidUserRequest ? (CreateAndroidUserRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.CreateAndroidUserRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CreateAndroidUserResult CreateAndroidUserResult {
+      get { return requestBodyCase_ == RequestBodyOneofCase.CreateAndroidUserResult ? (CreateAndroidUserResult) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.CreateAndroidUserResult;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RemoveAndroidUserRequest RemoveAndroidUserRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.RemoveAndroidUserRequest ? (RemoveAndroidUserRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.RemoveAndroidUserRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RemoveAndroidUserResult RemoveAndroidUserResult {
+      get { return requestBodyCase_ == RequestBodyOneofCase.RemoveAndroidUserResult ? (RemoveAndroidUserResult) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.RemoveAndroidUserResult;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public MapHwndToDisplayIdRequest MapHwndToDisplayIdRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.MapHwndToDisplayIdRequest ? (MapHwndToDisplayIdRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.MapHwndToDisplayIdRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public MapHwndToDisplayIdResponse MapHwndToDisplayIdResponse {
+      get { return requestBodyCase_ == RequestBodyOneofCase.MapHwndToDisplayIdResponse ? (MapHwndToDisplayIdResponse) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.MapHwndToDisplayIdResponse;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RemoveGuestDisplayRequest RemoveGuestDisplayRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.RemoveGuestDisplayRequest ? (RemoveGuestDisplayRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.RemoveGuestDisplayRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RemoveGuestDisplayResponse RemoveGuestDisplayResponse {
+      get { return requestBodyCase_ == RequestBodyOneofCase.RemoveGuestDisplayResponse ? (RemoveGuestDisplayResponse) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.RemoveGuestDisplayResponse;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateWindowsClipboardRequest UpdateWindowsClipboardRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UpdateWindowsClipboardRequest ? (UpdateWindowsClipboardRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UpdateWindowsClipboardRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateAndroidClipboardRequest UpdateAndroidClipboardRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UpdateAndroidClipboardRequest ? (UpdateAndroidClipboardRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UpdateAndroidClipboardRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ChangeNotificationSettingsRequest ChangeNotificationSettingsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.ChangeNotificationSettingsRequest ? (ChangeNotificationSettingsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.ChangeNotificationSettingsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateNotificationSettingsRequest UpdateNotificationSettingsRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.UpdateNotificationSettingsRequest ? (UpdateNotificationSettingsRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.UpdateNotificationSettingsRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RefreshWindowsNotificationSettingRequest RefreshWindowsNotificationSettingRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.RefreshWindowsNotificationSettingRequest ? (RefreshWindowsNotificationSettingRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.RefreshWindowsNotificationSettingRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public KiwiVmDisplayState KiwiVmDisplayState {
+      get { return requestBodyCase_ == RequestBodyOneofCase.KiwiVmDisplayState ? (KiwiVmDisplayState) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.KiwiVmDisplayState;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public KiwiVmAudioStates KiwiVmAudioStates {
+      get { return requestBodyCase_ == RequestBodyOneofCase.KiwiVmAudioStates ? (KiwiVmAudioStates) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.KiwiVmAudioStates;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SyncGlobalStateRequest SyncGlobalStateRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SyncGlobalStateRequest ? (SyncGlobalStateRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SyncGlobalStateRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GlobalStateRequest GlobalStateRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.GlobalStateRequest ? (GlobalStateRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.GlobalStateRequest;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SwitchInstanceRequest SwitchInstanceRequest {
+      get { return requestBodyCase_ == RequestBodyOneofCase.SwitchInstanceRequest ? (SwitchInstanceRequest) requestBody_ : null; }
+      set {
+        requestBody_ = value;
+        requestBodyCase_ = value == null ? RequestBodyOneofCase.None : RequestBodyOneofCase.SwitchInstanceRequest;
+      }
+    }
   }
   #endregion
 }

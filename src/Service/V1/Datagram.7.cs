@@ -978,6 +978,1373 @@ namespace Google.Draroro.Service.V1 {
       // when the local set is null, so the result has to be assigned back.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          return;
+        }
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            RequestId = input.ReadString();
+            break;
+          }
+          case 18: {
+            ResponseTo = input.ReadString();
+            break;
+          }
+          case 32: {
+            TerminalResponse = input.ReadBool();
+            break;
+          }
+          case 42: {
+            global::Google.Draroro.Service.V1.EmptyResponse subBuilder = new global::Google.Draroro.Service.V1.EmptyResponse();
+            if (responseBodyCase_ == ResponseBodyOneofCase.EmptyResponse) {
+              subBuilder.MergeFrom(EmptyResponse);
+            }
+            input.ReadMessage(subBuilder);
+            EmptyResponse = subBuilder;
+            break;
+          }
+          case 50: {
+            global::Google.Draroro.Service.V1.LaunchGameRequest subBuilder = new global::Google.Draroro.Service.V1.LaunchGameRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.LaunchGameRequest) {
+              subBuilder.MergeFrom(LaunchGameRequest);
+            }
+            input.ReadMessage(subBuilder);
+            LaunchGameRequest = subBuilder;
+            break;
+          }
+          case 66: {
+            global::Google.Draroro.Service.V1.InstallGameRequest subBuilder = new global::Google.Draroro.Service.V1.InstallGameRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.InstallGameRequest) {
+              subBuilder.MergeFrom(InstallGameRequest);
+            }
+            input.ReadMessage(subBuilder);
+            InstallGameRequest = subBuilder;
+            break;
+          }
+          case 82: {
+            global::Google.Draroro.Service.V1.SetLocaleRequest subBuilder = new global::Google.Draroro.Service.V1.SetLocaleRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetLocaleRequest) {
+              subBuilder.MergeFrom(SetLocaleRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetLocaleRequest = subBuilder;
+            break;
+          }
+          case 90: {
+            global::Google.Draroro.Service.V1.SetKeyboardLayoutRequest subBuilder = new global::Google.Draroro.Service.V1.SetKeyboardLayoutRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetKeyboardLayoutRequest) {
+              subBuilder.MergeFrom(SetKeyboardLayoutRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetKeyboardLayoutRequest = subBuilder;
+            break;
+          }
+          case 130: {
+            global::Google.Draroro.Service.V1.SyncLocalStateRequest subBuilder = new global::Google.Draroro.Service.V1.SyncLocalStateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SyncLocalStateRequest) {
+              subBuilder.MergeFrom(SyncLocalStateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SyncLocalStateRequest = subBuilder;
+            break;
+          }
+          case 138: {
+            global::Google.Draroro.Service.V1.AddAccountRequest subBuilder = new global::Google.Draroro.Service.V1.AddAccountRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.AddAccountRequest) {
+              subBuilder.MergeFrom(AddAccountRequest);
+            }
+            input.ReadMessage(subBuilder);
+            AddAccountRequest = subBuilder;
+            break;
+          }
+          case 154: {
+            global::Google.Draroro.Service.V1.OpenDetailsPageRequest subBuilder = new global::Google.Draroro.Service.V1.OpenDetailsPageRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.OpenDetailsPageRequest) {
+              subBuilder.MergeFrom(OpenDetailsPageRequest);
+            }
+            input.ReadMessage(subBuilder);
+            OpenDetailsPageRequest = subBuilder;
+            break;
+          }
+          case 170: {
+            global::Google.Draroro.Service.V1.RemoveAccountRequest subBuilder = new global::Google.Draroro.Service.V1.RemoveAccountRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.RemoveAccountRequest) {
+              subBuilder.MergeFrom(RemoveAccountRequest);
+            }
+            input.ReadMessage(subBuilder);
+            RemoveAccountRequest = subBuilder;
+            break;
+          }
+          case 202: {
+            global::Google.Draroro.Service.V1.UnknownMessageResponse subBuilder = new global::Google.Draroro.Service.V1.UnknownMessageResponse();
+            if (responseBodyCase_ == ResponseBodyOneofCase.UnknownMessageResponse) {
+              subBuilder.MergeFrom(UnknownMessageResponse);
+            }
+            input.ReadMessage(subBuilder);
+            UnknownMessageResponse = subBuilder;
+            break;
+          }
+          case 210: {
+            global::Google.Draroro.Service.V1.UserStateUpdate subBuilder = new global::Google.Draroro.Service.V1.UserStateUpdate();
+            if (requestBodyCase_ == RequestBodyOneofCase.UserStateUpdate) {
+              subBuilder.MergeFrom(UserStateUpdate);
+            }
+            input.ReadMessage(subBuilder);
+            UserStateUpdate = subBuilder;
+            break;
+          }
+          case 218: {
+            global::Google.Draroro.Service.V1.ExitGameRequest subBuilder = new global::Google.Draroro.Service.V1.ExitGameRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ExitGameRequest) {
+              subBuilder.MergeFrom(ExitGameRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ExitGameRequest = subBuilder;
+            break;
+          }
+          case 242: {
+            global::Google.Draroro.Service.V1.RefreshAccessTokenRequest subBuilder = new global::Google.Draroro.Service.V1.RefreshAccessTokenRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.RefreshAccessTokenRequest) {
+              subBuilder.MergeFrom(RefreshAccessTokenRequest);
+            }
+            input.ReadMessage(subBuilder);
+            RefreshAccessTokenRequest = subBuilder;
+            break;
+          }
+          case 250: {
+            global::Google.Draroro.Service.V1.UninstallGameRequest subBuilder = new global::Google.Draroro.Service.V1.UninstallGameRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UninstallGameRequest) {
+              subBuilder.MergeFrom(UninstallGameRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UninstallGameRequest = subBuilder;
+            break;
+          }
+          case 266: {
+            global::Google.Draroro.Service.V1.FstLoginRequest subBuilder = new global::Google.Draroro.Service.V1.FstLoginRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.FstLoginRequest) {
+              subBuilder.MergeFrom(FstLoginRequest);
+            }
+            input.ReadMessage(subBuilder);
+            FstLoginRequest = subBuilder;
+            break;
+          }
+          case 306: {
+            global::Google.Draroro.Service.V1.PlayClientServiceState subBuilder = new global::Google.Draroro.Service.V1.PlayClientServiceState();
+            if (requestBodyCase_ == RequestBodyOneofCase.PcsState) {
+              subBuilder.MergeFrom(PcsState);
+            }
+            input.ReadMessage(subBuilder);
+            PcsState = subBuilder;
+            break;
+          }
+          case 314: {
+            global::Google.Draroro.Shared.V1.UserSettingsState subBuilder = new global::Google.Draroro.Shared.V1.UserSettingsState();
+            if (requestBodyCase_ == RequestBodyOneofCase.UserSettingsState) {
+              subBuilder.MergeFrom(UserSettingsState);
+            }
+            input.ReadMessage(subBuilder);
+            UserSettingsState = subBuilder;
+            break;
+          }
+          case 322: {
+            global::Google.Draroro.Shared.V1.ChangeUserSettingsRequest subBuilder = new global::Google.Draroro.Shared.V1.ChangeUserSettingsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ChangeUserSettingsRequest) {
+              subBuilder.MergeFrom(ChangeUserSettingsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ChangeUserSettingsRequest = subBuilder;
+            break;
+          }
+          case 338: {
+            global::Google.Draroro.Service.V1.CompleteOnboardingRequest subBuilder = new global::Google.Draroro.Service.V1.CompleteOnboardingRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.CompleteOnboardingRequest) {
+              subBuilder.MergeFrom(CompleteOnboardingRequest);
+            }
+            input.ReadMessage(subBuilder);
+            CompleteOnboardingRequest = subBuilder;
+            break;
+          }
+          case 346: {
+            global::Google.Draroro.Service.V1.UserExitGameRequest subBuilder = new global::Google.Draroro.Service.V1.UserExitGameRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UserExitGameRequest) {
+              subBuilder.MergeFrom(UserExitGameRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UserExitGameRequest = subBuilder;
+            break;
+          }
+          case 362: {
+            global::Google.Draroro.Service.V1.RestartClientRequest subBuilder = new global::Google.Draroro.Service.V1.RestartClientRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.RestartClientRequest) {
+              subBuilder.MergeFrom(RestartClientRequest);
+            }
+            input.ReadMessage(subBuilder);
+            RestartClientRequest = subBuilder;
+            break;
+          }
+          case 370: {
+            global::Google.Draroro.Service.V1.KiwiVmState subBuilder = new global::Google.Draroro.Service.V1.KiwiVmState();
+            if (requestBodyCase_ == RequestBodyOneofCase.KiwiVmState) {
+              subBuilder.MergeFrom(KiwiVmState);
+            }
+            input.ReadMessage(subBuilder);
+            KiwiVmState = subBuilder;
+            break;
+          }
+          case 386: {
+            global::Google.Draroro.Service.V1.ShutdownRequest subBuilder = new global::Google.Draroro.Service.V1.ShutdownRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ShutdownRequest) {
+              subBuilder.MergeFrom(ShutdownRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ShutdownRequest = subBuilder;
+            break;
+          }
+          case 410: {
+            global::Google.Draroro.Service.V1.ClientNavigateRequest subBuilder = new global::Google.Draroro.Service.V1.ClientNavigateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ClientNavigateRequest) {
+              subBuilder.MergeFrom(ClientNavigateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ClientNavigateRequest = subBuilder;
+            break;
+          }
+          case 418: {
+            global::Google.Draroro.Service.V1.GuestLogEventsRequest subBuilder = new global::Google.Draroro.Service.V1.GuestLogEventsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.GuestLogEventsRequest) {
+              subBuilder.MergeFrom(GuestLogEventsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            GuestLogEventsRequest = subBuilder;
+            break;
+          }
+          case 426: {
+            global::Google.Draroro.Service.V1.ShowWindowRequest subBuilder = new global::Google.Draroro.Service.V1.ShowWindowRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ShowWindowRequest) {
+              subBuilder.MergeFrom(ShowWindowRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ShowWindowRequest = subBuilder;
+            break;
+          }
+          case 434: {
+            global::Google.Draroro.Service.V1.SetWindowModeRequest subBuilder = new global::Google.Draroro.Service.V1.SetWindowModeRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetWindowModeRequest) {
+              subBuilder.MergeFrom(SetWindowModeRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetWindowModeRequest = subBuilder;
+            break;
+          }
+          case 442: {
+            global::Google.Draroro.Service.V1.CancelInstallRequest subBuilder = new global::Google.Draroro.Service.V1.CancelInstallRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.CancelInstallRequest) {
+              subBuilder.MergeFrom(CancelInstallRequest);
+            }
+            input.ReadMessage(subBuilder);
+            CancelInstallRequest = subBuilder;
+            break;
+          }
+          case 450: {
+            global::Google.Draroro.Service.V1.HideWindowRequest subBuilder = new global::Google.Draroro.Service.V1.HideWindowRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.HideWindowRequest) {
+              subBuilder.MergeFrom(HideWindowRequest);
+            }
+            input.ReadMessage(subBuilder);
+            HideWindowRequest = subBuilder;
+            break;
+          }
+          case 458: {
+            global::Google.Draroro.Service.V1.SetVmMemorySizeRequest subBuilder = new global::Google.Draroro.Service.V1.SetVmMemorySizeRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetVmMemorySizeRequest) {
+              subBuilder.MergeFrom(SetVmMemorySizeRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetVmMemorySizeRequest = subBuilder;
+            break;
+          }
+          case 474: {
+            global::Google.Draroro.Service.V1.SecurityTrigger subBuilder = new global::Google.Draroro.Service.V1.SecurityTrigger();
+            if (requestBodyCase_ == RequestBodyOneofCase.SecurityTrigger) {
+              subBuilder.MergeFrom(SecurityTrigger);
+            }
+            input.ReadMessage(subBuilder);
+            SecurityTrigger = subBuilder;
+            break;
+          }
+          case 482: {
+            global::Google.Draroro.Service.V1.SecurityChallenge subBuilder = new global::Google.Draroro.Service.V1.SecurityChallenge();
+            if (requestBodyCase_ == RequestBodyOneofCase.SecurityChallenge) {
+              subBuilder.MergeFrom(SecurityChallenge);
+            }
+            input.ReadMessage(subBuilder);
+            SecurityChallenge = subBuilder;
+            break;
+          }
+          case 490: {
+            global::Google.Draroro.Service.V1.SecuritySignal subBuilder = new global::Google.Draroro.Service.V1.SecuritySignal();
+            if (requestBodyCase_ == RequestBodyOneofCase.SecuritySignal) {
+              subBuilder.MergeFrom(SecuritySignal);
+            }
+            input.ReadMessage(subBuilder);
+            SecuritySignal = subBuilder;
+            break;
+          }
+          case 498: {
+            global::Google.Draroro.Service.V1.GuestEventsState subBuilder = new global::Google.Draroro.Service.V1.GuestEventsState();
+            if (requestBodyCase_ == RequestBodyOneofCase.GuestEventsState) {
+              subBuilder.MergeFrom(GuestEventsState);
+            }
+            input.ReadMessage(subBuilder);
+            GuestEventsState = subBuilder;
+            break;
+          }
+          case 506: {
+            global::Google.Draroro.Service.V1.DesktopClientState subBuilder = new global::Google.Draroro.Service.V1.DesktopClientState();
+            if (requestBodyCase_ == RequestBodyOneofCase.DesktopClientState) {
+              subBuilder.MergeFrom(DesktopClientState);
+            }
+            input.ReadMessage(subBuilder);
+            DesktopClientState = subBuilder;
+            break;
+          }
+          case 514: {
+            global::Google.Draroro.Service.V1.LaunchFeedbackRequest subBuilder = new global::Google.Draroro.Service.V1.LaunchFeedbackRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.LaunchFeedbackRequest) {
+              subBuilder.MergeFrom(LaunchFeedbackRequest);
+            }
+            input.ReadMessage(subBuilder);
+            LaunchFeedbackRequest = subBuilder;
+            break;
+          }
+          case 522: {
+            global::Google.Draroro.Service.V1.SetGuestModeRequest subBuilder = new global::Google.Draroro.Service.V1.SetGuestModeRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetGuestModeRequest) {
+              subBuilder.MergeFrom(SetGuestModeRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetGuestModeRequest = subBuilder;
+            break;
+          }
+          case 530: {
+            global::Google.Draroro.Service.V1.PcsSystemHealthRequest subBuilder = new global::Google.Draroro.Service.V1.PcsSystemHealthRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.PcsSystemHealthRequest) {
+              subBuilder.MergeFrom(PcsSystemHealthRequest);
+            }
+            input.ReadMessage(subBuilder);
+            PcsSystemHealthRequest = subBuilder;
+            break;
+          }
+          case 538: {
+            global::Google.Draroro.Service.V1.PcsSystemHealthReport subBuilder = new global::Google.Draroro.Service.V1.PcsSystemHealthReport();
+            if (requestBodyCase_ == RequestBodyOneofCase.PcsSystemHealthReport) {
+              subBuilder.MergeFrom(PcsSystemHealthReport);
+            }
+            input.ReadMessage(subBuilder);
+            PcsSystemHealthReport = subBuilder;
+            break;
+          }
+          case 546: {
+            global::Google.Draroro.Service.V1.LaunchAdvancedSettingsRequest subBuilder = new global::Google.Draroro.Service.V1.LaunchAdvancedSettingsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.LaunchAdvancedSettingsRequest) {
+              subBuilder.MergeFrom(LaunchAdvancedSettingsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            LaunchAdvancedSettingsRequest = subBuilder;
+            break;
+          }
+          case 554: {
+            global::Google.Draroro.Service.V1.OpenPostGameSurveyRequest subBuilder = new global::Google.Draroro.Service.V1.OpenPostGameSurveyRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.OpenPostGameSurveyRequest) {
+              subBuilder.MergeFrom(OpenPostGameSurveyRequest);
+            }
+            input.ReadMessage(subBuilder);
+            OpenPostGameSurveyRequest = subBuilder;
+            break;
+          }
+          case 562: {
+            global::Google.Draroro.Service.V1.GuestNavigateRequest subBuilder = new global::Google.Draroro.Service.V1.GuestNavigateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.GuestNavigateRequest) {
+              subBuilder.MergeFrom(GuestNavigateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            GuestNavigateRequest = subBuilder;
+            break;
+          }
+          case 570: {
+            global::Google.Draroro.Service.V1.UpdateSystemTimeRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateSystemTimeRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateSystemTimeRequest) {
+              subBuilder.MergeFrom(UpdateSystemTimeRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateSystemTimeRequest = subBuilder;
+            break;
+          }
+          case 578: {
+            global::Google.Draroro.Service.V1.UpdateGameRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateGameRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateGameRequest) {
+              subBuilder.MergeFrom(UpdateGameRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateGameRequest = subBuilder;
+            break;
+          }
+          case 586: {
+            global::Google.Draroro.Service.V1.ConfirmAccountSwitchRequest subBuilder = new global::Google.Draroro.Service.V1.ConfirmAccountSwitchRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ConfirmAccountSwitchRequest) {
+              subBuilder.MergeFrom(ConfirmAccountSwitchRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ConfirmAccountSwitchRequest = subBuilder;
+            break;
+          }
+          case 594: {
+            global::Google.Draroro.Service.V1.ResetPurchaseAuthSettingsRequest subBuilder = new global::Google.Draroro.Service.V1.ResetPurchaseAuthSettingsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ResetPurchaseAuthSettingsRequest) {
+              subBuilder.MergeFrom(ResetPurchaseAuthSettingsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ResetPurchaseAuthSettingsRequest = subBuilder;
+            break;
+          }
+          case 602: {
+            global::Google.Draroro.Service.V1.ResetPurchaseAuthSettingsResult subBuilder = new global::Google.Draroro.Service.V1.ResetPurchaseAuthSettingsResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.ResetPurchaseAuthSettingsResult) {
+              subBuilder.MergeFrom(ResetPurchaseAuthSettingsResult);
+            }
+            input.ReadMessage(subBuilder);
+            ResetPurchaseAuthSettingsResult = subBuilder;
+            break;
+          }
+          case 610: {
+            global::Google.Draroro.Service.V1.ResetAdIdRequest subBuilder = new global::Google.Draroro.Service.V1.ResetAdIdRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ResetAdIdRequest) {
+              subBuilder.MergeFrom(ResetAdIdRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ResetAdIdRequest = subBuilder;
+            break;
+          }
+          case 618: {
+            global::Google.Draroro.Service.V1.ResetAdIdResult subBuilder = new global::Google.Draroro.Service.V1.ResetAdIdResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.ResetAdIdResult) {
+              subBuilder.MergeFrom(ResetAdIdResult);
+            }
+            input.ReadMessage(subBuilder);
+            ResetAdIdResult = subBuilder;
+            break;
+          }
+          case 626: {
+            global::Google.Draroro.Service.V1.SetAndroidDisplayRequest subBuilder = new global::Google.Draroro.Service.V1.SetAndroidDisplayRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetAndroidDisplayRequest) {
+              subBuilder.MergeFrom(SetAndroidDisplayRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetAndroidDisplayRequest = subBuilder;
+            break;
+          }
+          case 634: {
+            global::Google.Draroro.Service.V1.SuspendVmRequest subBuilder = new global::Google.Draroro.Service.V1.SuspendVmRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SuspendVmRequest) {
+              subBuilder.MergeFrom(SuspendVmRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SuspendVmRequest = subBuilder;
+            break;
+          }
+          case 642: {
+            global::Google.Draroro.Service.V1.ResumeVmRequest subBuilder = new global::Google.Draroro.Service.V1.ResumeVmRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ResumeVmRequest) {
+              subBuilder.MergeFrom(ResumeVmRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ResumeVmRequest = subBuilder;
+            break;
+          }
+          case 650: {
+            global::Google.Draroro.Service.V1.SetMouseInputModeRequest subBuilder = new global::Google.Draroro.Service.V1.SetMouseInputModeRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetMouseInputModeRequest) {
+              subBuilder.MergeFrom(SetMouseInputModeRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetMouseInputModeRequest = subBuilder;
+            break;
+          }
+          case 658: {
+            global::Google.Draroro.Service.V1.LaunchOssLicensePageRequest subBuilder = new global::Google.Draroro.Service.V1.LaunchOssLicensePageRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.LaunchOssLicensePageRequest) {
+              subBuilder.MergeFrom(LaunchOssLicensePageRequest);
+            }
+            input.ReadMessage(subBuilder);
+            LaunchOssLicensePageRequest = subBuilder;
+            break;
+          }
+          case 666: {
+            global::Google.Draroro.Service.V1.WindowSettingsState subBuilder = new global::Google.Draroro.Service.V1.WindowSettingsState();
+            if (requestBodyCase_ == RequestBodyOneofCase.WindowSettingsState) {
+              subBuilder.MergeFrom(WindowSettingsState);
+            }
+            input.ReadMessage(subBuilder);
+            WindowSettingsState = subBuilder;
+            break;
+          }
+          case 674: {
+            global::Google.Draroro.Service.V1.SetAudioStateRequest subBuilder = new global::Google.Draroro.Service.V1.SetAudioStateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetAudioStateRequest) {
+              subBuilder.MergeFrom(SetAudioStateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetAudioStateRequest = subBuilder;
+            break;
+          }
+          case 682: {
+            global::Google.Draroro.Service.V1.SetOverlayStateRequest subBuilder = new global::Google.Draroro.Service.V1.SetOverlayStateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetOverlayStateRequest) {
+              subBuilder.MergeFrom(SetOverlayStateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetOverlayStateRequest = subBuilder;
+            break;
+          }
+          case 690: {
+            global::Google.Draroro.Service.V1.ForegroundingPermissionRequest subBuilder = new global::Google.Draroro.Service.V1.ForegroundingPermissionRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ForegroundingPermissionRequest) {
+              subBuilder.MergeFrom(ForegroundingPermissionRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ForegroundingPermissionRequest = subBuilder;
+            break;
+          }
+          case 698: {
+            global::Google.Draroro.Service.V1.SetAuthTokenRequest subBuilder = new global::Google.Draroro.Service.V1.SetAuthTokenRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetAuthTokenRequest) {
+              subBuilder.MergeFrom(SetAuthTokenRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetAuthTokenRequest = subBuilder;
+            break;
+          }
+          case 706: {
+            global::Google.Draroro.Service.V1.ForegroundingPermissionResult subBuilder = new global::Google.Draroro.Service.V1.ForegroundingPermissionResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.ForegroundingPermissionResult) {
+              subBuilder.MergeFrom(ForegroundingPermissionResult);
+            }
+            input.ReadMessage(subBuilder);
+            ForegroundingPermissionResult = subBuilder;
+            break;
+          }
+          case 714: {
+            global::Google.Draroro.Service.V1.SessionInvariantsRequest subBuilder = new global::Google.Draroro.Service.V1.SessionInvariantsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SessionInvariantsRequest) {
+              subBuilder.MergeFrom(SessionInvariantsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SessionInvariantsRequest = subBuilder;
+            break;
+          }
+          case 738: {
+            global::Google.Draroro.Service.V1.CrashReportRequest subBuilder = new global::Google.Draroro.Service.V1.CrashReportRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.CrashReportRequest) {
+              subBuilder.MergeFrom(CrashReportRequest);
+            }
+            input.ReadMessage(subBuilder);
+            CrashReportRequest = subBuilder;
+            break;
+          }
+          case 746: {
+            global::Google.Draroro.Service.V1.ConfigureHypervisorRequest subBuilder = new global::Google.Draroro.Service.V1.ConfigureHypervisorRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ConfigureHypervisorRequest) {
+              subBuilder.MergeFrom(ConfigureHypervisorRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ConfigureHypervisorRequest = subBuilder;
+            break;
+          }
+          case 754: {
+            global::Google.Draroro.Service.V1.KiwiVmSystemHealthRequest subBuilder = new global::Google.Draroro.Service.V1.KiwiVmSystemHealthRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.KiwiVmSystemHealthRequest) {
+              subBuilder.MergeFrom(KiwiVmSystemHealthRequest);
+            }
+            input.ReadMessage(subBuilder);
+            KiwiVmSystemHealthRequest = subBuilder;
+            break;
+          }
+          case 762: {
+            global::Google.Draroro.Service.V1.KiwiVmSystemHealthReport subBuilder = new global::Google.Draroro.Service.V1.KiwiVmSystemHealthReport();
+            if (requestBodyCase_ == RequestBodyOneofCase.KiwiVmSystemHealthReport) {
+              subBuilder.MergeFrom(KiwiVmSystemHealthReport);
+            }
+            input.ReadMessage(subBuilder);
+            KiwiVmSystemHealthReport = subBuilder;
+            break;
+          }
+          case 770: {
+            global::Google.Draroro.Service.V1.GpuMemoryCheckResult subBuilder = new global::Google.Draroro.Service.V1.GpuMemoryCheckResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.GpuMemoryCheckResult) {
+              subBuilder.MergeFrom(GpuMemoryCheckResult);
+            }
+            input.ReadMessage(subBuilder);
+            GpuMemoryCheckResult = subBuilder;
+            break;
+          }
+          case 794: {
+            global::Google.Draroro.Service.V1.CollectMiniBugReportRequest subBuilder = new global::Google.Draroro.Service.V1.CollectMiniBugReportRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.CollectMiniBugReportRequest) {
+              subBuilder.MergeFrom(CollectMiniBugReportRequest);
+            }
+            input.ReadMessage(subBuilder);
+            CollectMiniBugReportRequest = subBuilder;
+            break;
+          }
+          case 802: {
+            global::Google.Draroro.Service.V1.CancelMiniBugReportCollectionRequest subBuilder = new global::Google.Draroro.Service.V1.CancelMiniBugReportCollectionRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.CancelMiniBugReportCollectionRequest) {
+              subBuilder.MergeFrom(CancelMiniBugReportCollectionRequest);
+            }
+            input.ReadMessage(subBuilder);
+            CancelMiniBugReportCollectionRequest = subBuilder;
+            break;
+          }
+          case 810: {
+            global::Google.Draroro.Service.V1.MiniBugReportResult subBuilder = new global::Google.Draroro.Service.V1.MiniBugReportResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.MiniBugReportResult) {
+              subBuilder.MergeFrom(MiniBugReportResult);
+            }
+            input.ReadMessage(subBuilder);
+            MiniBugReportResult = subBuilder;
+            break;
+          }
+          case 818: {
+            global::Google.Draroro.Service.V1.ChangeVolumeControlRequest subBuilder = new global::Google.Draroro.Service.V1.ChangeVolumeControlRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ChangeVolumeControlRequest) {
+              subBuilder.MergeFrom(ChangeVolumeControlRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ChangeVolumeControlRequest = subBuilder;
+            break;
+          }
+          case 834: {
+            global::Google.Draroro.Service.V1.ChangeAndroidResolutionRequest subBuilder = new global::Google.Draroro.Service.V1.ChangeAndroidResolutionRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ChangeAndroidResolutionRequest) {
+              subBuilder.MergeFrom(ChangeAndroidResolutionRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ChangeAndroidResolutionRequest = subBuilder;
+            break;
+          }
+          case 842: {
+            global::Google.Draroro.Service.V1.ShowAboutBoxRequest subBuilder = new global::Google.Draroro.Service.V1.ShowAboutBoxRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ShowAboutBoxRequest) {
+              subBuilder.MergeFrom(ShowAboutBoxRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ShowAboutBoxRequest = subBuilder;
+            break;
+          }
+          case 850: {
+            global::Google.Draroro.Service.V1.KiwiVmProcessState subBuilder = new global::Google.Draroro.Service.V1.KiwiVmProcessState();
+            if (requestBodyCase_ == RequestBodyOneofCase.KiwiVmProcessState) {
+              subBuilder.MergeFrom(KiwiVmProcessState);
+            }
+            input.ReadMessage(subBuilder);
+            KiwiVmProcessState = subBuilder;
+            break;
+          }
+          case 858: {
+            global::Google.Draroro.Service.V1.LaunchSettingsRequest subBuilder = new global::Google.Draroro.Service.V1.LaunchSettingsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.LaunchSettingsRequest) {
+              subBuilder.MergeFrom(LaunchSettingsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            LaunchSettingsRequest = subBuilder;
+            break;
+          }
+          case 866: {
+            global::Google.Draroro.Service.V1.SetTombstoneProtoStateRequest subBuilder = new global::Google.Draroro.Service.V1.SetTombstoneProtoStateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetTombstoneProtoStateRequest) {
+              subBuilder.MergeFrom(SetTombstoneProtoStateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetTombstoneProtoStateRequest = subBuilder;
+            break;
+          }
+          case 874: {
+            global::Google.Draroro.Service.V1.InAppPurchaseHintRequest subBuilder = new global::Google.Draroro.Service.V1.InAppPurchaseHintRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.InAppPurchaseHintRequest) {
+              subBuilder.MergeFrom(InAppPurchaseHintRequest);
+            }
+            input.ReadMessage(subBuilder);
+            InAppPurchaseHintRequest = subBuilder;
+            break;
+          }
+          case 882: {
+            global::Google.Draroro.Service.V1.CompactGuestProcessesMemoryRequest subBuilder = new global::Google.Draroro.Service.V1.CompactGuestProcessesMemoryRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.CompactGuestProcessesMemoryRequest) {
+              subBuilder.MergeFrom(CompactGuestProcessesMemoryRequest);
+            }
+            input.ReadMessage(subBuilder);
+            CompactGuestProcessesMemoryRequest = subBuilder;
+            break;
+          }
+          case 890: {
+            global::Google.Draroro.Service.V1.StartTraceRequest subBuilder = new global::Google.Draroro.Service.V1.StartTraceRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.StartTraceRequest) {
+              subBuilder.MergeFrom(StartTraceRequest);
+            }
+            input.ReadMessage(subBuilder);
+            StartTraceRequest = subBuilder;
+            break;
+          }
+          case 898: {
+            global::Google.Draroro.Service.V1.StopTraceRequest subBuilder = new global::Google.Draroro.Service.V1.StopTraceRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.StopTraceRequest) {
+              subBuilder.MergeFrom(StopTraceRequest);
+            }
+            input.ReadMessage(subBuilder);
+            StopTraceRequest = subBuilder;
+            break;
+          }
+          case 906: {
+            global::Google.Draroro.Service.V1.StopTraceResponse subBuilder = new global::Google.Draroro.Service.V1.StopTraceResponse();
+            if (responseBodyCase_ == ResponseBodyOneofCase.StopTraceResponse) {
+              subBuilder.MergeFrom(StopTraceResponse);
+            }
+            input.ReadMessage(subBuilder);
+            StopTraceResponse = subBuilder;
+            break;
+          }
+          case 914: {
+            global::Google.Draroro.Service.V1.CreateShortcutsRequest subBuilder = new global::Google.Draroro.Service.V1.CreateShortcutsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.CreateShortcutsRequest) {
+              subBuilder.MergeFrom(CreateShortcutsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            CreateShortcutsRequest = subBuilder;
+            break;
+          }
+          case 922: {
+            global::Google.Draroro.Service.V1.SleepVmRequest subBuilder = new global::Google.Draroro.Service.V1.SleepVmRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SleepVmRequest) {
+              subBuilder.MergeFrom(SleepVmRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SleepVmRequest = subBuilder;
+            break;
+          }
+          case 930: {
+            global::Google.Draroro.Service.V1.SnapshotVmRequest subBuilder = new global::Google.Draroro.Service.V1.SnapshotVmRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SnapshotVmRequest) {
+              subBuilder.MergeFrom(SnapshotVmRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SnapshotVmRequest = subBuilder;
+            break;
+          }
+          case 938: {
+            global::Google.Draroro.Service.V1.KillVmRequest subBuilder = new global::Google.Draroro.Service.V1.KillVmRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.KillVmRequest) {
+              subBuilder.MergeFrom(KillVmRequest);
+            }
+            input.ReadMessage(subBuilder);
+            KillVmRequest = subBuilder;
+            break;
+          }
+          case 946: {
+            global::Google.Draroro.Service.V1.SnapshotVmResponse subBuilder = new global::Google.Draroro.Service.V1.SnapshotVmResponse();
+            if (requestBodyCase_ == RequestBodyOneofCase.SnapshotVmResponse) {
+              subBuilder.MergeFrom(SnapshotVmResponse);
+            }
+            input.ReadMessage(subBuilder);
+            SnapshotVmResponse = subBuilder;
+            break;
+          }
+          case 954: {
+            global::Google.Draroro.Service.V1.SleepVmResponse subBuilder = new global::Google.Draroro.Service.V1.SleepVmResponse();
+            if (requestBodyCase_ == RequestBodyOneofCase.SleepVmResponse) {
+              subBuilder.MergeFrom(SleepVmResponse);
+            }
+            input.ReadMessage(subBuilder);
+            SleepVmResponse = subBuilder;
+            break;
+          }
+          case 962: {
+            global::Google.Draroro.Service.V1.PlayProtectScanRequest subBuilder = new global::Google.Draroro.Service.V1.PlayProtectScanRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.PlayProtectScanRequest) {
+              subBuilder.MergeFrom(PlayProtectScanRequest);
+            }
+            input.ReadMessage(subBuilder);
+            PlayProtectScanRequest = subBuilder;
+            break;
+          }
+          case 970: {
+            global::Google.Draroro.Service.V1.PlayProtectScanResult subBuilder = new global::Google.Draroro.Service.V1.PlayProtectScanResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.PlayProtectScanResult) {
+              subBuilder.MergeFrom(PlayProtectScanResult);
+            }
+            input.ReadMessage(subBuilder);
+            PlayProtectScanResult = subBuilder;
+            break;
+          }
+          case 978: {
+            global::Google.Draroro.Service.V1.AllowForegroundWindowRequest subBuilder = new global::Google.Draroro.Service.V1.AllowForegroundWindowRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.AllowForegroundWindowRequest) {
+              subBuilder.MergeFrom(AllowForegroundWindowRequest);
+            }
+            input.ReadMessage(subBuilder);
+            AllowForegroundWindowRequest = subBuilder;
+            break;
+          }
+          case 986: {
+            global::Google.Draroro.Service.V1.AndroidNotificationRequest subBuilder = new global::Google.Draroro.Service.V1.AndroidNotificationRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.AndroidNotificationRequest) {
+              subBuilder.MergeFrom(AndroidNotificationRequest);
+            }
+            input.ReadMessage(subBuilder);
+            AndroidNotificationRequest = subBuilder;
+            break;
+          }
+          case 994: {
+            global::Google.Draroro.Service.V1.AddGuestDisplayRequest subBuilder = new global::Google.Draroro.Service.V1.AddGuestDisplayRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.AddGuestDisplayRequest) {
+              subBuilder.MergeFrom(AddGuestDisplayRequest);
+            }
+            input.ReadMessage(subBuilder);
+            AddGuestDisplayRequest = subBuilder;
+            break;
+          }
+          case 1002: {
+            global::Google.Draroro.Service.V1.AddGuestDisplayResponse subBuilder = new global::Google.Draroro.Service.V1.AddGuestDisplayResponse();
+            if (requestBodyCase_ == RequestBodyOneofCase.AddGuestDisplayResponse) {
+              subBuilder.MergeFrom(AddGuestDisplayResponse);
+            }
+            input.ReadMessage(subBuilder);
+            AddGuestDisplayResponse = subBuilder;
+            break;
+          }
+          case 1010: {
+            global::Google.Draroro.Service.V1.SetContinuationDeepLinkRequest subBuilder = new global::Google.Draroro.Service.V1.SetContinuationDeepLinkRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetContinuationDeepLinkRequest) {
+              subBuilder.MergeFrom(SetContinuationDeepLinkRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetContinuationDeepLinkRequest = subBuilder;
+            break;
+          }
+          case 1018: {
+            global::Google.Draroro.Service.V1.AndroidNotificationAction subBuilder = new global::Google.Draroro.Service.V1.AndroidNotificationAction();
+            if (requestBodyCase_ == RequestBodyOneofCase.AndroidNotificationAction) {
+              subBuilder.MergeFrom(AndroidNotificationAction);
+            }
+            input.ReadMessage(subBuilder);
+            AndroidNotificationAction = subBuilder;
+            break;
+          }
+          case 1026: {
+            global::Google.Draroro.Service.V1.SyncSessionInvariantsRequest subBuilder = new global::Google.Draroro.Service.V1.SyncSessionInvariantsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SyncSessionInvariantsRequest) {
+              subBuilder.MergeFrom(SyncSessionInvariantsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SyncSessionInvariantsRequest = subBuilder;
+            break;
+          }
+          case 1034: {
+            global::Google.Draroro.Service.V1.AndroidUserState subBuilder = new global::Google.Draroro.Service.V1.AndroidUserState();
+            if (requestBodyCase_ == RequestBodyOneofCase.UserState) {
+              subBuilder.MergeFrom(UserState);
+            }
+            input.ReadMessage(subBuilder);
+            UserState = subBuilder;
+            break;
+          }
+          case 1042: {
+            global::Google.Draroro.Service.V1.CreateAndroidUserRequest subBuilder = new global::Google.Draroro.Service.V1.CreateAndroidUserRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.CreateAndroidUserRequest) {
+              subBuilder.MergeFrom(CreateAndroidUserRequest);
+            }
+            input.ReadMessage(subBuilder);
+            CreateAndroidUserRequest = subBuilder;
+            break;
+          }
+          case 1050: {
+            global::Google.Draroro.Service.V1.CreateAndroidUserResult subBuilder = new global::Google.Draroro.Service.V1.CreateAndroidUserResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.CreateAndroidUserResult) {
+              subBuilder.MergeFrom(CreateAndroidUserResult);
+            }
+            input.ReadMessage(subBuilder);
+            CreateAndroidUserResult = subBuilder;
+            break;
+          }
+          case 1058: {
+            global::Google.Draroro.Service.V1.RemoveAndroidUserRequest subBuilder = new global::Google.Draroro.Service.V1.RemoveAndroidUserRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.RemoveAndroidUserRequest) {
+              subBuilder.MergeFrom(RemoveAndroidUserRequest);
+            }
+            input.ReadMessage(subBuilder);
+            RemoveAndroidUserRequest = subBuilder;
+            break;
+          }
+          case 1066: {
+            global::Google.Draroro.Service.V1.RemoveAndroidUserResult subBuilder = new global::Google.Draroro.Service.V1.RemoveAndroidUserResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.RemoveAndroidUserResult) {
+              subBuilder.MergeFrom(RemoveAndroidUserResult);
+            }
+            input.ReadMessage(subBuilder);
+            RemoveAndroidUserResult = subBuilder;
+            break;
+          }
+          case 1074: {
+            global::Google.Draroro.Service.V1.MapHwndToDisplayIdRequest subBuilder = new global::Google.Draroro.Service.V1.MapHwndToDisplayIdRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.MapHwndToDisplayIdRequest) {
+              subBuilder.MergeFrom(MapHwndToDisplayIdRequest);
+            }
+            input.ReadMessage(subBuilder);
+            MapHwndToDisplayIdRequest = subBuilder;
+            break;
+          }
+          case 1082: {
+            global::Google.Draroro.Service.V1.MapHwndToDisplayIdResponse subBuilder = new global::Google.Draroro.Service.V1.MapHwndToDisplayIdResponse();
+            if (requestBodyCase_ == RequestBodyOneofCase.MapHwndToDisplayIdResponse) {
+              subBuilder.MergeFrom(MapHwndToDisplayIdResponse);
+            }
+            input.ReadMessage(subBuilder);
+            MapHwndToDisplayIdResponse = subBuilder;
+            break;
+          }
+          case 1090: {
+            global::Google.Draroro.Service.V1.RemoveGuestDisplayRequest subBuilder = new global::Google.Draroro.Service.V1.RemoveGuestDisplayRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.RemoveGuestDisplayRequest) {
+              subBuilder.MergeFrom(RemoveGuestDisplayRequest);
+            }
+            input.ReadMessage(subBuilder);
+            RemoveGuestDisplayRequest = subBuilder;
+            break;
+          }
+          case 1098: {
+            global::Google.Draroro.Service.V1.RemoveGuestDisplayResponse subBuilder = new global::Google.Draroro.Service.V1.RemoveGuestDisplayResponse();
+            if (requestBodyCase_ == RequestBodyOneofCase.RemoveGuestDisplayResponse) {
+              subBuilder.MergeFrom(RemoveGuestDisplayResponse);
+            }
+            input.ReadMessage(subBuilder);
+            RemoveGuestDisplayResponse = subBuilder;
+            break;
+          }
+          case 1106: {
+            global::Google.Draroro.Service.V1.UpdateWindowsClipboardRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateWindowsClipboardRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateWindowsClipboardRequest) {
+              subBuilder.MergeFrom(UpdateWindowsClipboardRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateWindowsClipboardRequest = subBuilder;
+            break;
+          }
+          case 1114: {
+            global::Google.Draroro.Service.V1.UpdateAndroidClipboardRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateAndroidClipboardRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateAndroidClipboardRequest) {
+              subBuilder.MergeFrom(UpdateAndroidClipboardRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateAndroidClipboardRequest = subBuilder;
+            break;
+          }
+          case 1122: {
+            global::Google.Draroro.Service.V1.ChangeNotificationSettingsRequest subBuilder = new global::Google.Draroro.Service.V1.ChangeNotificationSettingsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ChangeNotificationSettingsRequest) {
+              subBuilder.MergeFrom(ChangeNotificationSettingsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ChangeNotificationSettingsRequest = subBuilder;
+            break;
+          }
+          case 1130: {
+            global::Google.Draroro.Service.V1.UpdateNotificationSettingsRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateNotificationSettingsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateNotificationSettingsRequest) {
+              subBuilder.MergeFrom(UpdateNotificationSettingsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateNotificationSettingsRequest = subBuilder;
+            break;
+          }
+          case 1138: {
+            global::Google.Draroro.Service.V1.LaunchGamePcsRequest subBuilder = new global::Google.Draroro.Service.V1.LaunchGamePcsRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.LaunchGamePcsRequest) {
+              subBuilder.MergeFrom(LaunchGamePcsRequest);
+            }
+            input.ReadMessage(subBuilder);
+            LaunchGamePcsRequest = subBuilder;
+            break;
+          }
+          case 1146: {
+            global::Google.Draroro.Service.V1.RefreshWindowsNotificationSettingRequest subBuilder = new global::Google.Draroro.Service.V1.RefreshWindowsNotificationSettingRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.RefreshWindowsNotificationSettingRequest) {
+              subBuilder.MergeFrom(RefreshWindowsNotificationSettingRequest);
+            }
+            input.ReadMessage(subBuilder);
+            RefreshWindowsNotificationSettingRequest = subBuilder;
+            break;
+          }
+          case 1154: {
+            global::Google.Draroro.Service.V1.KiwiVmDisplayState subBuilder = new global::Google.Draroro.Service.V1.KiwiVmDisplayState();
+            if (requestBodyCase_ == RequestBodyOneofCase.KiwiVmDisplayState) {
+              subBuilder.MergeFrom(KiwiVmDisplayState);
+            }
+            input.ReadMessage(subBuilder);
+            KiwiVmDisplayState = subBuilder;
+            break;
+          }
+          case 1162: {
+            global::Google.Draroro.Service.V1.KiwiVmAudioStates subBuilder = new global::Google.Draroro.Service.V1.KiwiVmAudioStates();
+            if (requestBodyCase_ == RequestBodyOneofCase.KiwiVmAudioStates) {
+              subBuilder.MergeFrom(KiwiVmAudioStates);
+            }
+            input.ReadMessage(subBuilder);
+            KiwiVmAudioStates = subBuilder;
+            break;
+          }
+          case 1170: {
+            global::Google.Draroro.Service.V1.UserExitGameFromVmRequest subBuilder = new global::Google.Draroro.Service.V1.UserExitGameFromVmRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UserExitGameFromVmRequest) {
+              subBuilder.MergeFrom(UserExitGameFromVmRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UserExitGameFromVmRequest = subBuilder;
+            break;
+          }
+          case 1178: {
+            global::Google.Draroro.Service.V1.SyncGlobalStateRequest subBuilder = new global::Google.Draroro.Service.V1.SyncGlobalStateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SyncGlobalStateRequest) {
+              subBuilder.MergeFrom(SyncGlobalStateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SyncGlobalStateRequest = subBuilder;
+            break;
+          }
+          case 1186: {
+            global::Google.Draroro.Service.V1.GlobalStateRequest subBuilder = new global::Google.Draroro.Service.V1.GlobalStateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.GlobalStateRequest) {
+              subBuilder.MergeFrom(GlobalStateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            GlobalStateRequest = subBuilder;
+            break;
+          }
+          case 1202: {
+            global::Google.Draroro.Service.V1.SwitchInstanceRequest subBuilder = new global::Google.Draroro.Service.V1.SwitchInstanceRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SwitchInstanceRequest) {
+              subBuilder.MergeFrom(SwitchInstanceRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SwitchInstanceRequest = subBuilder;
+            break;
+          }
+          case 1210: {
+            global::Google.Draroro.Service.V1.SetGuestVsyncRequest subBuilder = new global::Google.Draroro.Service.V1.SetGuestVsyncRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetGuestVsyncRequest) {
+              subBuilder.MergeFrom(SetGuestVsyncRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetGuestVsyncRequest = subBuilder;
+            break;
+          }
+          case 1218: {
+            global::Google.Draroro.Service.V1.ChangeCursorRequest subBuilder = new global::Google.Draroro.Service.V1.ChangeCursorRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ChangeCursorRequest) {
+              subBuilder.MergeFrom(ChangeCursorRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ChangeCursorRequest = subBuilder;
+            break;
+          }
+          case 1226: {
+            global::Google.Draroro.Service.V1.GuestTraceRequest subBuilder = new global::Google.Draroro.Service.V1.GuestTraceRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.GuestTraceRequest) {
+              subBuilder.MergeFrom(GuestTraceRequest);
+            }
+            input.ReadMessage(subBuilder);
+            GuestTraceRequest = subBuilder;
+            break;
+          }
+          case 1234: {
+            global::Google.Draroro.Service.V1.GuestTraceResult subBuilder = new global::Google.Draroro.Service.V1.GuestTraceResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.GuestTraceResult) {
+              subBuilder.MergeFrom(GuestTraceResult);
+            }
+            input.ReadMessage(subBuilder);
+            GuestTraceResult = subBuilder;
+            break;
+          }
+          case 1242: {
+            global::Google.Draroro.Service.V1.UpdateProfileInfoRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateProfileInfoRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateProfileInfoRequest) {
+              subBuilder.MergeFrom(UpdateProfileInfoRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateProfileInfoRequest = subBuilder;
+            break;
+          }
+          case 1250: {
+            global::Google.Draroro.Service.V1.UpdateSidebarStateRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateSidebarStateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateSidebarStateRequest) {
+              subBuilder.MergeFrom(UpdateSidebarStateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateSidebarStateRequest = subBuilder;
+            break;
+          }
+          case 1258: {
+            global::Google.Draroro.Service.V1.ProcessSidebarUserActionRequest subBuilder = new global::Google.Draroro.Service.V1.ProcessSidebarUserActionRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ProcessSidebarUserActionRequest) {
+              subBuilder.MergeFrom(ProcessSidebarUserActionRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ProcessSidebarUserActionRequest = subBuilder;
+            break;
+          }
+          case 1266: {
+            global::Google.Draroro.Service.V1.ShowOverlaySubpageRequest subBuilder = new global::Google.Draroro.Service.V1.ShowOverlaySubpageRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ShowOverlaySubpageRequest) {
+              subBuilder.MergeFrom(ShowOverlaySubpageRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ShowOverlaySubpageRequest = subBuilder;
+            break;
+          }
+          case 1274: {
+            global::Google.Draroro.Service.V1.ClearAndroidUserRequest subBuilder = new global::Google.Draroro.Service.V1.ClearAndroidUserRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ClearAndroidUserRequest) {
+              subBuilder.MergeFrom(ClearAndroidUserRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ClearAndroidUserRequest = subBuilder;
+            break;
+          }
+          case 1282: {
+            global::Google.Draroro.Service.V1.ClearAndroidUserResult subBuilder = new global::Google.Draroro.Service.V1.ClearAndroidUserResult();
+            if (requestBodyCase_ == RequestBodyOneofCase.ClearAndroidUserResult) {
+              subBuilder.MergeFrom(ClearAndroidUserResult);
+            }
+            input.ReadMessage(subBuilder);
+            ClearAndroidUserResult = subBuilder;
+            break;
+          }
+          case 1298: {
+            global::Google.Draroro.Service.V1.SecureEnvState subBuilder = new global::Google.Draroro.Service.V1.SecureEnvState();
+            if (requestBodyCase_ == RequestBodyOneofCase.SecureEnvState) {
+              subBuilder.MergeFrom(SecureEnvState);
+            }
+            input.ReadMessage(subBuilder);
+            SecureEnvState = subBuilder;
+            break;
+          }
+          case 1306: {
+            global::Google.Draroro.Service.V1.ToggleSidebarVisibilityRequest subBuilder = new global::Google.Draroro.Service.V1.ToggleSidebarVisibilityRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ToggleSidebarVisibilityRequest) {
+              subBuilder.MergeFrom(ToggleSidebarVisibilityRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ToggleSidebarVisibilityRequest = subBuilder;
+            break;
+          }
+          case 1314: {
+            global::Google.Draroro.Service.V1.LaunchPurchaseRequest subBuilder = new global::Google.Draroro.Service.V1.LaunchPurchaseRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.LaunchPurchaseRequest) {
+              subBuilder.MergeFrom(LaunchPurchaseRequest);
+            }
+            input.ReadMessage(subBuilder);
+            LaunchPurchaseRequest = subBuilder;
+            break;
+          }
+          case 1322: {
+            global::Google.Draroro.Service.V1.UpdateLibraryStateRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateLibraryStateRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateLibraryStateRequest) {
+              subBuilder.MergeFrom(UpdateLibraryStateRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateLibraryStateRequest = subBuilder;
+            break;
+          }
+          case 1338: {
+            global::Google.Draroro.Service.V1.ProcessPurchaseCompletionRequest subBuilder = new global::Google.Draroro.Service.V1.ProcessPurchaseCompletionRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ProcessPurchaseCompletionRequest) {
+              subBuilder.MergeFrom(ProcessPurchaseCompletionRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ProcessPurchaseCompletionRequest = subBuilder;
+            break;
+          }
+          case 1346: {
+            global::Google.Draroro.Service.V1.GuestUseKiwiMouseRequest subBuilder = new global::Google.Draroro.Service.V1.GuestUseKiwiMouseRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.GuestUseKiwiMouseRequest) {
+              subBuilder.MergeFrom(GuestUseKiwiMouseRequest);
+            }
+            input.ReadMessage(subBuilder);
+            GuestUseKiwiMouseRequest = subBuilder;
+            break;
+          }
+          case 1354: {
+            global::Google.Draroro.Service.V1.GetInstallLocationInfoRequest subBuilder = new global::Google.Draroro.Service.V1.GetInstallLocationInfoRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.GetInstallLocationInfoRequest) {
+              subBuilder.MergeFrom(GetInstallLocationInfoRequest);
+            }
+            input.ReadMessage(subBuilder);
+            GetInstallLocationInfoRequest = subBuilder;
+            break;
+          }
+          case 1362: {
+            global::Google.Draroro.Service.V1.UpdateInstallLocationInfoRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateInstallLocationInfoRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateInstallLocationInfoRequest) {
+              subBuilder.MergeFrom(UpdateInstallLocationInfoRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateInstallLocationInfoRequest = subBuilder;
+            break;
+          }
+          case 1370: {
+            global::Google.Draroro.Service.V1.SetSecureEnvConfigRequest subBuilder = new global::Google.Draroro.Service.V1.SetSecureEnvConfigRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetSecureEnvConfigRequest) {
+              subBuilder.MergeFrom(SetSecureEnvConfigRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetSecureEnvConfigRequest = subBuilder;
+            break;
+          }
+          case 1378: {
+            global::Google.Draroro.Service.V1.SharpeningFilterRequest subBuilder = new global::Google.Draroro.Service.V1.SharpeningFilterRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SharpeningFilterRequest) {
+              subBuilder.MergeFrom(SharpeningFilterRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SharpeningFilterRequest = subBuilder;
+            break;
+          }
+          case 1386: {
+            global::Google.Draroro.Service.V1.SharedMemoryTraceRequest subBuilder = new global::Google.Draroro.Service.V1.SharedMemoryTraceRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SharedMemoryTraceRequest) {
+              subBuilder.MergeFrom(SharedMemoryTraceRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SharedMemoryTraceRequest = subBuilder;
+            break;
+          }
+          case 1394: {
+            global::Google.Draroro.Service.V1.SharedMemoryTraceResponse subBuilder = new global::Google.Draroro.Service.V1.SharedMemoryTraceResponse();
+            if (requestBodyCase_ == RequestBodyOneofCase.SharedMemoryTraceResponse) {
+              subBuilder.MergeFrom(SharedMemoryTraceResponse);
+            }
+            input.ReadMessage(subBuilder);
+            SharedMemoryTraceResponse = subBuilder;
+            break;
+          }
+          case 1402: {
+            global::Google.Draroro.Service.V1.PreparePurchaseRequest subBuilder = new global::Google.Draroro.Service.V1.PreparePurchaseRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.PreparePurchaseRequest) {
+              subBuilder.MergeFrom(PreparePurchaseRequest);
+            }
+            input.ReadMessage(subBuilder);
+            PreparePurchaseRequest = subBuilder;
+            break;
+          }
+          case 1410: {
+            global::Google.Draroro.Service.V1.UpdateDeveloperModeRequest subBuilder = new global::Google.Draroro.Service.V1.UpdateDeveloperModeRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.UpdateDeveloperModeRequest) {
+              subBuilder.MergeFrom(UpdateDeveloperModeRequest);
+            }
+            input.ReadMessage(subBuilder);
+            UpdateDeveloperModeRequest = subBuilder;
+            break;
+          }
+          case 1418: {
+            global::Google.Draroro.Service.V1.StartEmulatorInstallRequest subBuilder = new global::Google.Draroro.Service.V1.StartEmulatorInstallRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.StartEmulatorInstallRequest) {
+              subBuilder.MergeFrom(StartEmulatorInstallRequest);
+            }
+            input.ReadMessage(subBuilder);
+            StartEmulatorInstallRequest = subBuilder;
+            break;
+          }
+          case 1426: {
+            global::Google.Draroro.Service.V1.SetWindowThemeRequest subBuilder = new global::Google.Draroro.Service.V1.SetWindowThemeRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.SetWindowThemeRequest) {
+              subBuilder.MergeFrom(SetWindowThemeRequest);
+            }
+            input.ReadMessage(subBuilder);
+            SetWindowThemeRequest = subBuilder;
+            break;
+          }
+          case 1434: {
+            global::Google.Draroro.Service.V1.FilePickerRequest subBuilder = new global::Google.Draroro.Service.V1.FilePickerRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.FilePickerRequest) {
+              subBuilder.MergeFrom(FilePickerRequest);
+            }
+            input.ReadMessage(subBuilder);
+            FilePickerRequest = subBuilder;
+            break;
+          }
+          case 1442: {
+            global::Google.Draroro.Service.V1.FilePickerResponse subBuilder = new global::Google.Draroro.Service.V1.FilePickerResponse();
+            if (requestBodyCase_ == RequestBodyOneofCase.FilePickerResponse) {
+              subBuilder.MergeFrom(FilePickerResponse);
+            }
+            input.ReadMessage(subBuilder);
+            FilePickerResponse = subBuilder;
+            break;
+          }
+          case 1450: {
+            global::Google.Draroro.Service.V1.PrepareFileForAndroidRequest subBuilder = new global::Google.Draroro.Service.V1.PrepareFileForAndroidRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.PrepareFileForAndroidRequest) {
+              subBuilder.MergeFrom(PrepareFileForAndroidRequest);
+            }
+            input.ReadMessage(subBuilder);
+            PrepareFileForAndroidRequest = subBuilder;
+            break;
+          }
+          case 1458: {
+            global::Google.Draroro.Service.V1.PrepareFileForAndroidResponse subBuilder = new global::Google.Draroro.Service.V1.PrepareFileForAndroidResponse();
+            if (requestBodyCase_ == RequestBodyOneofCase.PrepareFileForAndroidResponse) {
+              subBuilder.MergeFrom(PrepareFileForAndroidResponse);
+            }
+            input.ReadMessage(subBuilder);
+            PrepareFileForAndroidResponse = subBuilder;
+            break;
+          }
+          case 1466: {
+            global::Google.Draroro.Service.V1.PauseInstallRequest subBuilder = new global::Google.Draroro.Service.V1.PauseInstallRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.PauseInstallRequest) {
+              subBuilder.MergeFrom(PauseInstallRequest);
+            }
+            input.ReadMessage(subBuilder);
+            PauseInstallRequest = subBuilder;
+            break;
+          }
+          case 1474: {
+            global::Google.Draroro.Service.V1.ResumeInstallRequest subBuilder = new global::Google.Draroro.Service.V1.ResumeInstallRequest();
+            if (requestBodyCase_ == RequestBodyOneofCase.ResumeInstallRequest) {
+              subBuilder.MergeFrom(ResumeInstallRequest);
+            }
+            input.ReadMessage(subBuilder);
+            ResumeInstallRequest = subBuilder;
+            break;
+          }
+        }
+      }
+    }
+
   }
 
 }

@@ -36,6 +36,14 @@ public class LaunchGameRequestLogFormatter : LogFormatHandler<LaunchGameRequest>
         return true;
     }
 }
+public sealed partial class LaunchGameRequest
+{
+    public static void AddLogFormatHandler(Logger logger)
+    {
+        logger.WithFormatHandler(LogFormatter);
+    }
+    private static LaunchGameRequestLogFormatter LogFormatter { get; } = new LaunchGameRequestLogFormatter();
+}
 public sealed class OverlayStateLogFormatter : LogFormatHandler<OverlayState>
 {
     protected override bool Format(OverlayState instance, string format, LogFormatHandlerOutput output)

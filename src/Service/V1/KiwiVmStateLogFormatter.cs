@@ -2,6 +2,13 @@ using System;
 using Google.Play.Games.Logging;
 
 namespace Google.Draroro.Service.V1 {
+    public sealed partial class KiwiVmState {
+        public static void AddLogFormatHandler(Logger logger) {
+            logger.WithFormatHandler(LogFormatter);
+        }
+        private static KiwiVmStateLogFormatter LogFormatter { get; } = new KiwiVmStateLogFormatter();
+    }
+
     class KiwiVmStateLogFormatter : LogFormatHandler<KiwiVmState> {
         protected override bool Format(KiwiVmState state, string format, LogFormatHandlerOutput output) {
             // Environment.NewLine is CRLF on Windows, so line breaks follow the host platform.
