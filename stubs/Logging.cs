@@ -50,10 +50,10 @@ namespace Google.Play.Games.Logging
         }
 
         /// <summary>Writes one line: the value as its registered handler formats it, else its ToString().</summary>
-        public void Log(object value, string format = null)
+        public void Log(object value)
         {
             var output = new LogFormatHandlerOutput();
-            if (value == null || !handlers.TryGetValue(value.GetType(), out var handle) || !handle(value, format, output))
+            if (value == null || !handlers.TryGetValue(value.GetType(), out var handle) || !handle(value, null, output))
             {
                 output = new LogFormatHandlerOutput();
                 output.Log(value?.ToString() ?? "null");

@@ -88,6 +88,7 @@ namespace Draroro.Tests
             merged.MergeFrom(received);
 
             Assert.NotNull(property.GetValue(received));
+            Assert.StartsWith("{ \"requestId\": \"r\"", received.ToString());
             Assert.Equal(sent, received);
             Assert.Equal(sent.GetHashCode(), received.GetHashCode());
             Assert.Equal(sent, received.Clone());
