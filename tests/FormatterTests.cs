@@ -3,6 +3,7 @@ using System.IO;
 using Google.Draroro.Service.V1;
 using Google.Draroro.Shared.V1;
 using Google.Play.Games.Logging;
+using Google.Protobuf;
 using Xunit;
 
 namespace Draroro.Tests
@@ -55,6 +56,11 @@ namespace Draroro.Tests
             Assert.Equal($"{{{N}      sidebar_visibility=NotVisible{N}      game_control_hints_button_state={{ }}{N}" +
                 $"      volume=0.5{N}      is_muted=True{N}    }}{N}",
                 Logged(SidebarState.AddLogFormatHandler, state));
+
+            var noVolume = SidebarState.Parser.ParseFrom(new SidebarState { SidebarVisibility = SidebarState.Types.SidebarVisibility.Visible }.ToByteArray());
+            Assert.Equal($"{{{N}      sidebar_visibility=Visible{N}      game_control_hints_button_state={N}" +
+                $"      volume={N}      is_muted={N}    }}{N}",
+                Logged(SidebarState.AddLogFormatHandler, noVolume));
         }
 
         [Fact]

@@ -354,8 +354,8 @@ namespace Google.Draroro.Service.V1
                 $"{{{n}",
                 $"      sidebar_visibility={state.SidebarVisibility}{n}",
                 $"      game_control_hints_button_state={state.GameControlHintsButtonState}{n}",
-                $"      volume={state.VolumeSetting.Volume}{n}",
-                $"      is_muted={state.VolumeSetting.IsMuted}{n}",
+                $"      volume={state.VolumeSetting?.Volume}{n}",
+                $"      is_muted={state.VolumeSetting?.IsMuted}{n}",
                 $"    }}"
             );
 
