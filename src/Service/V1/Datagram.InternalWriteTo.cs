@@ -6,7 +6,6 @@ using scg = global::System.Collections.Generic;
 #region Designer generated code
 
 using gp = global::Google.Play.Games.Ipc;
-using sys = global::System;
 
 namespace Google.Draroro.Service.V1 {
 

@@ -5,10 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-using sco = global::System.Collections.ObjectModel;
-using sd = global::System.Diagnostics;
-using sr = global::System.Reflection;
-using sys = global::System;
 using Google.Play.Games.Ipc;
 
 namespace Google.Draroro.Service.V1 {
