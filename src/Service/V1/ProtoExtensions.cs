@@ -15,7 +15,7 @@ namespace Google.Draroro.Service.V1
         MessageId = "int",
         Justification = "Used to clean up extensions class type."
     )]
-    [SuppressMessage("Æ’Design", "CA1062:Validate arguments of public methods")]
+    [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
     [SuppressMessage("StyleCop.CSharp.ReadabilityRules", "SA1642")]
     public static class ProtoExtensions
     {
